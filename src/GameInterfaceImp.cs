@@ -1,0 +1,2 @@
+public class GameInterfaceImp : GameDesigner.GameInterface {
+}

@@ -1,0 +1,4 @@
+public class Map {
+    public enum Type { One, Two, Timer }
+    public Type type;
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class OverView : MonoBehaviour {
+    public Text info;
+
+    public void UpdateOverInfo(int score, int coins, int hightScore, float dis, float miss, float highspeed)
+    {
+        info.text = "Score: " + score + "\nCoins: " + coins + "\nBest: " + hightScore + "\nDistance: " + dis + "\nMisses: " + miss + "\nTop speed: " + highspeed;
+    }
+
+    public void Show2()
+    {
+        gameObject.SetActive(true);
+    }
+}

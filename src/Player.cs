@@ -1,0 +1,3 @@
+public class Player {
+    public int Score0, Score1, Score2;
+}

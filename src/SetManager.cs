@@ -1,0 +1,8 @@
+public class SetManager {
+    public static SetManager Instance;
+
+    public SetManager()
+    {
+        Instance = this;
+    }
+}

@@ -1,0 +1,1 @@
+public enum ViewEvent { Restart, FreeCoins, Rank, Achievement, Game3, Rate, Share }
