@@ -41,9 +41,9 @@ public class OverViewPresenter : ViewPresenterMono<OverViewPresenter, OverView> 
 		GameManager.GetFreeCoint ();
 	}
 
-	public void UpdateOverInfo(int score,int coins,int hightScore,float dis,float miss,float highspeed)
+	public void UpdateOverInfo(int score,int coins,int highScore,float dis,float miss,float highspeed)
 	{
-		ViewComponent.UpdateOverInfo (score, coins, hightScore, dis, miss, highspeed);
+		ViewComponent.UpdateOverInfo (score, coins, highScore, dis, miss, highspeed);
 	}
 
 	public void Show()
