@@ -24,7 +24,7 @@ public class OverViewPresenter : ViewPresenterMono<OverViewPresenter, OverView> 
 			GameManager.ShowAchievementsRequested(Score());
 				break;
 		case ViewEvent.Game3:
-			GameManager.OpenDownload("com.racing.traffic.high.speed.rths");
+			GameManager.OpenDownload(AdsIds.game3);
 				break;
 		case ViewEvent.Rate:
 			GameManager.RateGame();
